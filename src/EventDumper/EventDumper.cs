@@ -11,18 +11,20 @@ namespace EventDumper
         /// </summary>
         public static IEnumerable<string> GetSaErrorEvents()
         {
-            EventLog saLog = new EventLog();
-            saLog.Log = "SA";
-            List<string> retVal = new List<string>();
-            foreach (EventLogEntry entry in saLog.Entries)
+            using (EventLog saLog = new EventLog())
             {
-                if (entry.EntryType == EventLogEntryType.Error)
+                saLog.Log = "SA";
+                List<string> retVal = new List<string>();
+                foreach (EventLogEntry entry in saLog.Entries)
                 {
-                    // TimeGenerated is formatted with the current culture's date format.
-                    retVal.Add(string.Format("{0}: {1}", entry.TimeGenerated, entry.Message));
+                    if (entry.EntryType == EventLogEntryType.Error)
+                    {
+                        // TimeGenerated is formatted with the current culture's date format.
+                        retVal.Add(string.Format("{0}: {1}", entry.TimeGenerated, entry.Message));
+                    }
                 }
+                return retVal;
             }
-            return retVal;
         }
     }
 }
